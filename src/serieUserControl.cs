@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Serie_Counter.Overkoepelend;
 using Serie_Counter.BuisnissLayer;
+using Serie_Counter.Presentatie;
 
 namespace Serie_Counter
 {

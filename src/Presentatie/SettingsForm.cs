@@ -107,9 +107,10 @@ namespace Serie_Counter.Presentatie
                 settings.EnableAutoMove = checkBoxEnableFileMoving.Checked;
                 if (radioButtonMin.Checked)
                 {
-                    settings.SelectedMoveOption = AutoMoveOption.Time;
-                    // The selected text is the interval in minutes, as the "min" label shows.
+                    // The selected text is the interval in minutes, as the "min" label shows. It
+                    // is set first, so the option's event passes the new interval.
                     settings.CheckInterval = int.Parse(comboBoxCheckInterval.SelectedItem.ToString());
+                    settings.SelectedMoveOption = AutoMoveOption.Time;
                 }
                 else if (radioButtonCheckAtStartup.Checked)
                 {

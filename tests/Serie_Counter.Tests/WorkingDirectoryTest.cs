@@ -1,0 +1,45 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+// The tests share the working directory and the registry, so they run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Serie_Counter.Tests
+{
+    /// <summary>
+    /// Runs a test in a new working directory that holds Covers/default.jpg, as the program's
+    /// output folder does, and removes it afterwards.
+    /// </summary>
+    public abstract class WorkingDirectoryTest : IDisposable
+    {
+        private readonly string oldDirectory = Directory.GetCurrentDirectory();
+        protected readonly string Folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+
+        protected WorkingDirectoryTest()
+        {
+            Directory.CreateDirectory(Path.Combine(Folder, "Covers"));
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Covers", "default.jpg"), Path.Combine(Folder, "Covers", "default.jpg"));
+            Directory.SetCurrentDirectory(Folder);
+        }
+
+        public virtual void Dispose()
+        {
+            Directory.SetCurrentDirectory(oldDirectory);
+            Directory.Delete(Folder, true);
+        }
+
+        protected static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>Raises what a user's action raises, such as Leave or KeyUp.</summary>
+        protected static void Raise(Control control, string onEvent, EventArgs e)
+        {
+            typeof(Control).GetMethod(onEvent, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
+        }
+    }
+}
