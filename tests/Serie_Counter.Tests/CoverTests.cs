@@ -85,8 +85,7 @@ namespace Serie_Counter.Tests
             Find<TextBox>(form, "textBoxTitel").Text = titel;
             Raise(Find<TextBox>(form, "textBoxTitel"), "OnLeave", EventArgs.Empty);
             Find<CheckBox>(form, "checkBoxSaveCover").Checked = saveCover;
-            foreach (string box in new[] { "textBoxSeason", "textBoxEpisode", "textBoxCurSeason", "textBoxCurEpisode", "textBoxFrequency" })
-                Find<TextBox>(form, box).Text = "1";
+            FillNumbers(form);
             Find<Button>(form, "buttonAddOrUpdate").PerformClick();
         }
     }

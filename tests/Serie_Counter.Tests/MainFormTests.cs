@@ -54,8 +54,7 @@ namespace Serie_Counter.Tests
 
             SerieControlForm dialog = Application.OpenForms.OfType<SerieControlForm>().Single();
             Find<TextBox>(dialog, "textBoxTitel").Text = "Firefly";
-            foreach (string box in new[] { "textBoxSeason", "textBoxEpisode", "textBoxCurSeason", "textBoxCurEpisode", "textBoxFrequency" })
-                Find<TextBox>(dialog, box).Text = "1";
+            FillNumbers(dialog);
             Find<Button>(dialog, "buttonAddOrUpdate").PerformClick();
 
             Assert.Equal(2, Entries("Archived").Count);

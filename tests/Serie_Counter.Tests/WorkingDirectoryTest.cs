@@ -36,6 +36,13 @@ namespace Serie_Counter.Tests
             return (T)parent.Controls.Find(name, true)[0];
         }
 
+        /// <summary>Fills the season, episode and frequency boxes of a SerieControlForm with 1.</summary>
+        protected static void FillNumbers(Control form)
+        {
+            foreach (string box in new[] { "textBoxSeason", "textBoxEpisode", "textBoxCurSeason", "textBoxCurEpisode", "textBoxFrequency" })
+                Find<TextBox>(form, box).Text = "1";
+        }
+
         /// <summary>Raises what a user's action raises, such as Leave or KeyUp.</summary>
         protected static void Raise(Control control, string onEvent, EventArgs e)
         {
