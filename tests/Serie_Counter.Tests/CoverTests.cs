@@ -78,6 +78,23 @@ namespace Serie_Counter.Tests
             Assert.Null(series[1].CoverPath);
         }
 
+        [Fact]
+        public void CheckForCoverReplacesTheCoverOnUpdate()
+        {
+            BL_Manager manager = new BL_Manager();
+            manager.addSerie("Lost", 1, 1, DateTime.Today.AddDays(3), 7, 1, 1, null, SelectedCollection.Active, null);
+            SerieControlForm form = new SerieControlForm(manager, manager.getActiveSeries()[0], () => { });
+            form.Show();
+
+            Find<PictureBox>(form, "pictureBoxPic").ContextMenu.MenuItems[0].PerformClick();
+            Find<CheckBox>(form, "checkBoxSaveCover").Checked = true;
+            Find<Button>(form, "buttonAddOrUpdate").PerformClick();
+
+            Serie serie = Assert.Single(new BL_Manager().getActiveSeries());
+            Assert.Equal("Covers/Lost.jpg", serie.CoverPath);
+            Assert.Equal(cover, File.ReadAllBytes(serie.CoverPath));
+        }
+
         private void Add(string titel, bool saveCover)
         {
             SerieControlForm form = new SerieControlForm(new BL_Manager());
