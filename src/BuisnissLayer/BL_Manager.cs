@@ -153,9 +153,10 @@ namespace Serie_Counter.BuisnissLayer
             foreach (String file in Directory.GetFiles(settings.RootFolder))
             {
                 String name = Path.GetFileName(file);
+                String normalizedName = normalize(name);
                 foreach (Serie serie in serieCollection.ActiveSeries)
                 {
-                    if (!String.IsNullOrEmpty(serie.TransferPath) && normalize(name).Contains(normalize(serie.Titel)))
+                    if (!String.IsNullOrEmpty(serie.TransferPath) && normalizedName.Contains(normalize(serie.Titel)))
                     {
                         String destination = Path.Combine(serie.TransferPath, name);
                         if (!File.Exists(destination))
