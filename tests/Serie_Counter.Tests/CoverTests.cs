@@ -82,7 +82,7 @@ namespace Serie_Counter.Tests
         public void CheckForCoverReplacesTheCoverOnUpdate()
         {
             BL_Manager manager = new BL_Manager();
-            manager.addSerie("Lost", 1, 1, DateTime.Today.AddDays(3), 7, 1, 1, null, SelectedCollection.Active, null);
+            AddSerie(manager, "Lost", SelectedCollection.Active);
             SerieControlForm form = new SerieControlForm(manager, manager.getActiveSeries()[0], () => { });
             form.Show();
 

@@ -20,10 +20,10 @@ namespace Serie_Counter.Tests
             officeFolder = Directory.CreateDirectory(Path.Combine(Folder, "office")).FullName;
 
             BL_Manager manager = new BL_Manager();
-            manager.addSerie("Lost", 1, 1, DateTime.Today.AddDays(3), 7, 1, 1, null, SelectedCollection.Active, lostFolder);
-            manager.addSerie("The Office", 1, 1, DateTime.Today.AddDays(3), 7, 1, 1, null, SelectedCollection.Active, officeFolder);
-            manager.addSerie("Dexter", 1, 1, DateTime.Today.AddDays(3), 7, 1, 1, null, SelectedCollection.Active, null);
-            manager.addSerie("Fringe", 1, 1, DateTime.Today.AddDays(3), 7, 1, 1, null, SelectedCollection.Archived, lostFolder);
+            AddSerie(manager, "Lost", SelectedCollection.Active, lostFolder);
+            AddSerie(manager, "The Office", SelectedCollection.Active, officeFolder);
+            AddSerie(manager, "Dexter", SelectedCollection.Active);
+            AddSerie(manager, "Fringe", SelectedCollection.Archived, lostFolder);
         }
 
         private BL_Manager StoreSettings(bool enabled, AutoMoveOption option)

@@ -15,9 +15,9 @@ namespace Serie_Counter.Tests
 
         public MainFormTests()
         {
-            manager.addSerie("Lost", 1, 1, DateTime.Today.AddDays(3), 7, 1, 1, null, SelectedCollection.Active, null);
-            manager.addSerie("Fringe", 1, 1, DateTime.Today.AddDays(3), 7, 1, 1, null, SelectedCollection.Active, null);
-            manager.addSerie("Dexter", 1, 1, DateTime.Today.AddDays(3), 7, 1, 1, null, SelectedCollection.Archived, null);
+            AddSerie(manager, "Lost", SelectedCollection.Active);
+            AddSerie(manager, "Fringe", SelectedCollection.Active);
+            AddSerie(manager, "Dexter", SelectedCollection.Archived);
             form = new MainForm(manager);
             form.Show();
         }

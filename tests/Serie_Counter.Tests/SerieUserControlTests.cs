@@ -46,8 +46,8 @@ namespace Serie_Counter.Tests
         [Fact]
         public void DeleteRemovesOnlyFromItsOwnCollection()
         {
-            manager.addSerie("Lost", 1, 1, DateTime.Today.AddDays(3), 7, 1, 1, null, SelectedCollection.Active, null);
-            manager.addSerie("Lost", 1, 1, DateTime.Today.AddDays(3), 7, 1, 1, null, SelectedCollection.Archived, null);
+            AddSerie(manager, "Lost", SelectedCollection.Active);
+            AddSerie(manager, "Lost", SelectedCollection.Archived);
 
             Click("Lost", SelectedCollection.Archived, "buttonDelete");
 
@@ -60,7 +60,7 @@ namespace Serie_Counter.Tests
         [Fact]
         public void ArchiveAndActivateMoveTheSerie()
         {
-            manager.addSerie("Lost", 1, 1, DateTime.Today.AddDays(3), 7, 1, 1, null, SelectedCollection.Active, null);
+            AddSerie(manager, "Lost", SelectedCollection.Active);
 
             Click("Lost", SelectedCollection.Active, "buttonArchOrAct");
             Assert.Empty(new BL_Manager().getActiveSeries());

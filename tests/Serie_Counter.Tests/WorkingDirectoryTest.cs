@@ -2,6 +2,8 @@ using System;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using Serie_Counter.BuisnissLayer;
+using Serie_Counter.Overkoepelend;
 using Xunit;
 
 // The tests share the working directory and the registry, so they run one at a time.
@@ -34,6 +36,15 @@ namespace Serie_Counter.Tests
         protected static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>
+        /// Adds a weekly serie at season 1, episode 1 that airs in three days, so that a new
+        /// BL_Manager, which moves the air dates on when it loads, leaves it as it is.
+        /// </summary>
+        protected static void AddSerie(BL_Manager manager, string titel, SelectedCollection collection, string transferPath = null)
+        {
+            manager.addSerie(titel, 1, 1, DateTime.Today.AddDays(3), 7, 1, 1, null, collection, transferPath);
         }
 
         /// <summary>Fills the season, episode and frequency boxes of a SerieControlForm with 1.</summary>
