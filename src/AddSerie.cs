@@ -276,11 +276,11 @@ namespace Serie_Counter
 
                 if (_activeOrArchived)
                 {
-                    _manager.updateActiveSerie(new Serie(textBoxTitel.Text, season, episode, (DayOfWeek)comboBoxAirday.SelectedItem));
+                    _manager.updateActiveSerie(new Serie(textBoxTitel.Text, season, episode, (DayOfWeek)comboBoxAirday.SelectedItem), serie.Titel);
                 }
                 else
                 {
-                    _manager.updateArchivedSerie(new Serie(textBoxTitel.Text, season, episode, (DayOfWeek)comboBoxAirday.SelectedItem));
+                    _manager.updateArchivedSerie(new Serie(textBoxTitel.Text, season, episode, (DayOfWeek)comboBoxAirday.SelectedItem), serie.Titel);
                 }
                 // The form is disposed before the callback runs, so the callback must not touch
                 // this dialog.

@@ -17,6 +17,11 @@ namespace Serie_Counter
             {
                 components.Dispose();
             }
+            // The cover is loaded from its file, which stays open until the image is disposed.
+            if (disposing && pictureBoxCover.Image != null)
+            {
+                pictureBoxCover.Image.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -98,14 +98,14 @@ namespace Serie_Counter.BuisnissLayer
             saveSeries();
         }
 
-        public void updateActiveSerie(Serie serie)
+        public void updateActiveSerie(Serie serie, String oldTitle)
         {
-            updateSerie(serie, SelectedCollection.Active);
+            updateSerie(serie, SelectedCollection.Active, oldTitle, null);
         }
 
-        public void updateArchivedSerie(Serie serie)
+        public void updateArchivedSerie(Serie serie, String oldTitle)
         {
-            updateSerie(serie, SelectedCollection.Archived);
+            updateSerie(serie, SelectedCollection.Archived, oldTitle, null);
         }
 
         /// <summary>Returns null when no cover is found.</summary>

@@ -27,12 +27,12 @@ namespace Serie_Counter.Presentatie
         }
 
         /// <summary>
-        /// The old entries are taken out, not disposed: a rebuild may run inside a click on one of
-        /// them.
+        /// The old entries are disposed, which takes each out of the panel and frees its cover.
         /// </summary>
         private void fillList(FlowLayoutPanel panel, List<Serie> series, SelectedCollection collection)
         {
-            panel.Controls.Clear();
+            while (panel.Controls.Count > 0)
+                panel.Controls[0].Dispose();
             foreach (Serie serie in series)
                 panel.Controls.Add(new serieUserControl(serie, manager, reDraw, showCollection, collection));
         }

@@ -271,13 +271,9 @@ namespace Serie_Counter.Presentatie
                 coverStream = manager.getCoverPic(textBoxTitel.Text);
                 if (coverStream == null)
                 {
+                    // Only the picture changes: the passed serie keeps its cover path, which an
+                    // update stores.
                     pictureBoxPic.Image = Image.FromFile("Covers/default.jpg");
-                    if (serie != null)
-                    {
-                        // A failed lookup clears the cover path on the passed serie itself, and
-                        // the update below reads serie.CoverPath.
-                        serie.CoverPath = null;
-                    }
                 }
                 else
                 {
@@ -300,8 +296,8 @@ namespace Serie_Counter.Presentatie
             {
                 nextAirDate = cal.getSelectedDate();
                 textBoxAirDate.Text = nextAirDate.Date.ToShortDateString();
-                cal.Dispose();
             }
+            cal.Dispose();
         }
 
         private void buttonCalender_Click(object sender, EventArgs e)

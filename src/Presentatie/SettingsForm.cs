@@ -42,7 +42,10 @@ namespace Serie_Counter.Presentatie
             checkBoxEnableFileMoving.Checked = settings.EnableAutoMove;
             textBoxRootFolder.Text = settings.RootFolder;
             // Items are strings, so only an interval of 5, 10, 15, 30, 60 or 120 selects an entry.
+            // Any other interval selects the first, so Save always has one to read.
             comboBoxCheckInterval.SelectedItem = settings.CheckInterval.ToString();
+            if (comboBoxCheckInterval.SelectedIndex == -1)
+                comboBoxCheckInterval.SelectedIndex = 0;
             switch (settings.SelectedMoveOption)
             {
                 case AutoMoveOption.Manual:
@@ -131,12 +134,17 @@ namespace Serie_Counter.Presentatie
 
         /// <summary>
         /// Unchecking stores -1 straight away and re-enables Save, which a bad number may have
-        /// disabled.
+        /// disabled. Checking again checks the shown number.
         /// </summary>
         private void checkBoxWarnDelay_CheckedChanged(object sender, EventArgs e)
         {
             if (checkBoxWarnDelay.Checked)
+            {
                 textBoxWarnDelay.Enabled = true;
+                // Re-checking takes the delay still shown, as if it was typed again.
+                if (textBoxWarnDelay.Text != "")
+                    textBoxWarnDelay_KeyUp(sender, null);
+            }
             else
             {
                 settings.WarningDelay = -1;
@@ -145,7 +153,8 @@ namespace Serie_Counter.Presentatie
         }
 
         /// <summary>
-        /// A text that is not a number, or is 0, disables Save until a valid number is typed.
+        /// A text that is not a number, or is 0, shows the error and disables Save until a valid
+        /// number is typed.
         /// </summary>
         private void textBoxWarnDelay_KeyUp(object sender, KeyEventArgs e)
         {
@@ -156,6 +165,7 @@ namespace Serie_Counter.Presentatie
                     settings.WarningDelay = int.Parse(textBoxWarnDelay.Text);
                     if (settings.WarningDelay == 0)
                         throw new ArgumentException("Getal mag niet 0 zijn");
+                    labelWarnDelayError.Visible = false;
                     buttonSave.Enabled = true;
                 }
                 catch (Exception)

@@ -61,6 +61,10 @@ namespace Serie_Counter.Presentatie {
                 if (disposing && (components != null)) {
                     components.Dispose();
                 }
+                // The cover is loaded from its file, which stays open until the image is disposed.
+                if (disposing && pictureBoxCover.Image != null) {
+                    pictureBoxCover.Image.Dispose();
+                }
                 base.Dispose(disposing);
             }
 

@@ -95,6 +95,20 @@ namespace Serie_Counter.Tests
             Assert.Equal(cover, File.ReadAllBytes(serie.CoverPath));
         }
 
+        [Fact]
+        public void CheckForCoverThatFindsNoneKeepsTheStoredCover()
+        {
+            BL_Manager manager = new BL_Manager();
+            manager.addSerie("Fringe", 1, 1, DateTime.Today.AddDays(3), 7, 1, 1, new MemoryStream(cover), SelectedCollection.Active, null);
+            SerieControlForm form = new SerieControlForm(manager, manager.getActiveSeries()[0], () => { });
+            form.Show();
+
+            Find<PictureBox>(form, "pictureBoxPic").ContextMenu.MenuItems[0].PerformClick();
+            Find<Button>(form, "buttonCancel").PerformClick();
+
+            Assert.Equal("Covers/Fringe.jpg", manager.getActiveSeries()[0].CoverPath);
+        }
+
         private void Add(string titel, bool saveCover)
         {
             SerieControlForm form = new SerieControlForm(new BL_Manager());

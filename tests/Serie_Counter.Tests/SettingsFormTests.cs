@@ -63,6 +63,36 @@ namespace Serie_Counter.Tests
         }
 
         [Fact]
+        public void SaveWithTheTimedOptionTakesAnIntervalWhenNoneWasStored()
+        {
+            BL_Manager manager = new BL_Manager();
+            using (SettingsForm form = Open(manager))
+            {
+                Find<CheckBox>(form, "checkBoxEnableFileMoving").Checked = true;
+                Find<RadioButton>(form, "radioButtonMin").Checked = true;
+
+                Find<Button>(form, "buttonSave").PerformClick();
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+            Assert.Equal(AutoMoveOption.Time, manager.Settings.SelectedMoveOption);
+            Assert.Equal(5, manager.Settings.CheckInterval);
+        }
+
+        [Fact]
+        public void RecheckingTheWarningKeepsTheShownDelay()
+        {
+            BL_Manager manager = new BL_Manager();
+            manager.Settings.WarningDelay = 2;
+            using (SettingsForm form = Open(manager))
+            {
+                Find<CheckBox>(form, "checkBoxWarnDelay").Checked = false;
+                Find<CheckBox>(form, "checkBoxWarnDelay").Checked = true;
+                Find<Button>(form, "buttonSave").PerformClick();
+            }
+            Assert.Equal(2, manager.Settings.WarningDelay);
+        }
+
+        [Fact]
         public void AutostartIsSetAndUnset()
         {
             BL_Manager manager = new BL_Manager();
