@@ -29,12 +29,12 @@ namespace Serie_Counter.Presentatie
             this.labelAirDay = new System.Windows.Forms.Label();
             this.checkBoxSaveCover = new System.Windows.Forms.CheckBox();
             this.textBoxAirDate = new System.Windows.Forms.TextBox();
-            this.label1 = new System.Windows.Forms.Label();
+            this.labelFrequency = new System.Windows.Forms.Label();
             this.textBoxFrequency = new System.Windows.Forms.TextBox();
             this.labelFrequencyError = new System.Windows.Forms.Label();
             this.groupBoxAirInfo = new System.Windows.Forms.GroupBox();
-            this.label3 = new System.Windows.Forms.Label();
-            this.label2 = new System.Windows.Forms.Label();
+            this.labelCurEpisode = new System.Windows.Forms.Label();
+            this.labelCurSeason = new System.Windows.Forms.Label();
             this.textBoxCurEpisode = new System.Windows.Forms.TextBox();
             this.textBoxCurSeason = new System.Windows.Forms.TextBox();
             this.groupBoxYourInfo = new System.Windows.Forms.GroupBox();
@@ -162,14 +162,14 @@ namespace Serie_Counter.Presentatie
             this.textBoxAirDate.Size = new System.Drawing.Size(100, 20);
             this.textBoxAirDate.TabIndex = 10;
             // 
-            // label1
+            // labelFrequency
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(16, 96);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(60, 13);
-            this.label1.TabIndex = 12;
-            this.label1.Text = "Frequency:";
+            this.labelFrequency.AutoSize = true;
+            this.labelFrequency.Location = new System.Drawing.Point(16, 96);
+            this.labelFrequency.Name = "labelFrequency";
+            this.labelFrequency.Size = new System.Drawing.Size(60, 13);
+            this.labelFrequency.TabIndex = 12;
+            this.labelFrequency.Text = "Frequency:";
             // 
             // textBoxFrequency
             // 
@@ -197,9 +197,9 @@ namespace Serie_Counter.Presentatie
             this.groupBoxAirInfo.Controls.Add(this.textBoxAirDate);
             this.groupBoxAirInfo.Controls.Add(this.textBoxFrequency);
             this.groupBoxAirInfo.Controls.Add(this.buttonCalender);
-            this.groupBoxAirInfo.Controls.Add(this.label3);
-            this.groupBoxAirInfo.Controls.Add(this.label2);
-            this.groupBoxAirInfo.Controls.Add(this.label1);
+            this.groupBoxAirInfo.Controls.Add(this.labelCurEpisode);
+            this.groupBoxAirInfo.Controls.Add(this.labelCurSeason);
+            this.groupBoxAirInfo.Controls.Add(this.labelFrequency);
             this.groupBoxAirInfo.Controls.Add(this.textBoxCurEpisode);
             this.groupBoxAirInfo.Controls.Add(this.textBoxCurSeason);
             this.groupBoxAirInfo.Location = new System.Drawing.Point(16, 347);
@@ -209,23 +209,23 @@ namespace Serie_Counter.Presentatie
             this.groupBoxAirInfo.TabStop = false;
             this.groupBoxAirInfo.Text = "Air information";
             // 
-            // label3
+            // labelCurEpisode
             // 
-            this.label3.AutoSize = true;
-            this.label3.Location = new System.Drawing.Point(129, 38);
-            this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(84, 13);
-            this.label3.TabIndex = 4;
-            this.label3.Text = "Current episode:";
+            this.labelCurEpisode.AutoSize = true;
+            this.labelCurEpisode.Location = new System.Drawing.Point(129, 38);
+            this.labelCurEpisode.Name = "labelCurEpisode";
+            this.labelCurEpisode.Size = new System.Drawing.Size(84, 13);
+            this.labelCurEpisode.TabIndex = 4;
+            this.labelCurEpisode.Text = "Current episode:";
             // 
-            // label2
+            // labelCurSeason
             // 
-            this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(16, 37);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(81, 13);
-            this.label2.TabIndex = 4;
-            this.label2.Text = "Current season:";
+            this.labelCurSeason.AutoSize = true;
+            this.labelCurSeason.Location = new System.Drawing.Point(16, 37);
+            this.labelCurSeason.Name = "labelCurSeason";
+            this.labelCurSeason.Size = new System.Drawing.Size(81, 13);
+            this.labelCurSeason.TabIndex = 4;
+            this.labelCurSeason.Text = "Current season:";
             // 
             // textBoxCurEpisode
             // 
@@ -346,12 +346,12 @@ namespace Serie_Counter.Presentatie
         private System.Windows.Forms.CheckBox checkBoxSaveCover;
         private System.Windows.Forms.TextBox textBoxAirDate;
         private System.Windows.Forms.Button buttonCalender;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label labelFrequency;
         private System.Windows.Forms.TextBox textBoxFrequency;
         private System.Windows.Forms.Label labelFrequencyError;
         private System.Windows.Forms.GroupBox groupBoxAirInfo;
-        private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label labelCurEpisode;
+        private System.Windows.Forms.Label labelCurSeason;
         private System.Windows.Forms.TextBox textBoxCurEpisode;
         private System.Windows.Forms.TextBox textBoxCurSeason;
         private System.Windows.Forms.GroupBox groupBoxYourInfo;

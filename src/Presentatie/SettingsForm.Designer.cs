@@ -33,12 +33,12 @@ namespace Serie_Counter.Presentatie
             this.groupBoxFileMoving = new System.Windows.Forms.GroupBox();
             this.radioButtonCheckAtStartup = new System.Windows.Forms.RadioButton();
             this.radioButtonMin = new System.Windows.Forms.RadioButton();
-            this.label2 = new System.Windows.Forms.Label();
+            this.labelMin = new System.Windows.Forms.Label();
             this.labelCheckInterval = new System.Windows.Forms.Label();
             this.comboBoxCheckInterval = new System.Windows.Forms.ComboBox();
             this.buttonSelectRootFolder = new System.Windows.Forms.Button();
             this.textBoxRootFolder = new System.Windows.Forms.TextBox();
-            this.label1 = new System.Windows.Forms.Label();
+            this.labelRootFolder = new System.Windows.Forms.Label();
             this.checkBoxEnableFileMoving = new System.Windows.Forms.CheckBox();
             this.radioButtonManual = new System.Windows.Forms.RadioButton();
             this.groupBoxStartUp.SuspendLayout();
@@ -192,12 +192,12 @@ namespace Serie_Counter.Presentatie
             this.groupBoxFileMoving.Controls.Add(this.radioButtonManual);
             this.groupBoxFileMoving.Controls.Add(this.radioButtonCheckAtStartup);
             this.groupBoxFileMoving.Controls.Add(this.radioButtonMin);
-            this.groupBoxFileMoving.Controls.Add(this.label2);
+            this.groupBoxFileMoving.Controls.Add(this.labelMin);
             this.groupBoxFileMoving.Controls.Add(this.labelCheckInterval);
             this.groupBoxFileMoving.Controls.Add(this.comboBoxCheckInterval);
             this.groupBoxFileMoving.Controls.Add(this.buttonSelectRootFolder);
             this.groupBoxFileMoving.Controls.Add(this.textBoxRootFolder);
-            this.groupBoxFileMoving.Controls.Add(this.label1);
+            this.groupBoxFileMoving.Controls.Add(this.labelRootFolder);
             this.groupBoxFileMoving.Controls.Add(this.checkBoxEnableFileMoving);
             this.groupBoxFileMoving.Location = new System.Drawing.Point(16, 293);
             this.groupBoxFileMoving.Name = "groupBoxFileMoving";
@@ -228,14 +228,14 @@ namespace Serie_Counter.Presentatie
             this.radioButtonMin.UseVisualStyleBackColor = true;
             this.radioButtonMin.CheckedChanged += new System.EventHandler(this.radioButtonMin_CheckedChanged);
             // 
-            // label2
+            // labelMin
             // 
-            this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(251, 96);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(23, 13);
-            this.label2.TabIndex = 6;
-            this.label2.Text = "min";
+            this.labelMin.AutoSize = true;
+            this.labelMin.Location = new System.Drawing.Point(251, 96);
+            this.labelMin.Name = "labelMin";
+            this.labelMin.Size = new System.Drawing.Size(23, 13);
+            this.labelMin.TabIndex = 6;
+            this.labelMin.Text = "min";
             // 
             // labelCheckInterval
             // 
@@ -281,14 +281,14 @@ namespace Serie_Counter.Presentatie
             this.textBoxRootFolder.Size = new System.Drawing.Size(316, 20);
             this.textBoxRootFolder.TabIndex = 2;
             // 
-            // label1
+            // labelRootFolder
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(6, 65);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(65, 13);
-            this.label1.TabIndex = 1;
-            this.label1.Text = "Root folder: ";
+            this.labelRootFolder.AutoSize = true;
+            this.labelRootFolder.Location = new System.Drawing.Point(6, 65);
+            this.labelRootFolder.Name = "labelRootFolder";
+            this.labelRootFolder.Size = new System.Drawing.Size(65, 13);
+            this.labelRootFolder.TabIndex = 1;
+            this.labelRootFolder.Text = "Root folder: ";
             // 
             // checkBoxEnableFileMoving
             // 
@@ -357,9 +357,9 @@ namespace Serie_Counter.Presentatie
         private System.Windows.Forms.GroupBox groupBoxFileMoving;
         private System.Windows.Forms.Button buttonSelectRootFolder;
         private System.Windows.Forms.TextBox textBoxRootFolder;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label labelRootFolder;
         private System.Windows.Forms.CheckBox checkBoxEnableFileMoving;
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label labelMin;
         private System.Windows.Forms.Label labelCheckInterval;
         private System.Windows.Forms.ComboBox comboBoxCheckInterval;
         private System.Windows.Forms.RadioButton radioButtonCheckAtStartup;
