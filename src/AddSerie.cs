@@ -321,7 +321,7 @@ namespace Serie_Counter
                     labelEpisodeError.Visible = false;
                 }
             }
-            catch (Exception exc)
+            catch (Exception)
             {
                 // Reset so a failed parse never leaves numbers from an earlier try behind.
                 episode = 0;

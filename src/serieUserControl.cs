@@ -15,7 +15,7 @@ namespace Serie_Counter
         private updateForm updateForm;
         private SelectedCollection selectedCollection;
 
-        public serieUserControl(Serie serie, BL_Manager manager, reDrawScreen rDC, updateForm updateForm, SelectedCollection selectedCollection = SelectedCollection.Active)
+        public serieUserControl(Serie serie, BL_Manager manager, reDrawScreen reDrawScreen, updateForm updateForm, SelectedCollection selectedCollection = SelectedCollection.Active)
         {
             InitializeComponent();
             
@@ -41,7 +41,7 @@ namespace Serie_Counter
                 buttonArchOrAct.Click += new EventHandler(buttonActivate_Click);
             }
 
-            this.reDrawFormScreen = rDC;
+            this.reDrawFormScreen = reDrawScreen;
             this.manager = manager;
             this.selectedCollection = selectedCollection;
             setCover();

@@ -110,7 +110,7 @@ namespace Serie_Counter.Overkoepelend
 
         public List<Serie> getAiredSeries(int warningDelay)
         {
-            List<Serie> get = new List<Serie>();
+            List<Serie> airedSeries = new List<Serie>();
             // -1 turns warnings off. A serie is returned only on the exact day air date plus
             // delay: an air date on day 10 with delay 2 shows only on day 12.
             if (warningDelay >= 0)
@@ -121,11 +121,11 @@ namespace Serie_Counter.Overkoepelend
                     DateTime airDate = serie.NextAirDate.Date;
                     if (valueCheckDate.Equals(airDate.AddDays(warningDelay)))
                     {
-                        get.Add(serie);
+                        airedSeries.Add(serie);
                     }
                 }
             }
-            return get;
+            return airedSeries;
         }
 
         /// <summary>

@@ -135,7 +135,7 @@ namespace Serie_Counter.Presentatie
 
         private void buttonUpdate_Click(object sender, EventArgs e)
         {
-            bool SaveCover = true;
+            bool doUpdate = true;
             CheckError();
             
             if (!labelSeasonError.Visible &&
@@ -152,11 +152,11 @@ namespace Serie_Counter.Presentatie
                         coverStream = null;
                     }
                     else if (res == DialogResult.Cancel) {
-                        SaveCover = false;
+                        doUpdate = false;
                     }
                 }
 
-                if (SaveCover) {
+                if (doUpdate) {
                     // nextAirDate stays at MinValue unless the calendar was used, so the stored
                     // date is kept.
                     if (nextAirDate.Equals(DateTime.MinValue)) {

@@ -30,7 +30,7 @@ namespace Serie_Counter.Presentatie {
             Overkoepelend.SelectedCollection selectedCollection;
             Overkoepelend.updateForm updateForm;
 
-            public serieUserControl(Overkoepelend.Serie serie, BuisnissLayer.BL_Manager manager, Overkoepelend.reDrawScreen rDC, Overkoepelend.updateForm updateForm, Overkoepelend.SelectedCollection selectedCollection = Overkoepelend.SelectedCollection.Active) {
+            public serieUserControl(Overkoepelend.Serie serie, BuisnissLayer.BL_Manager manager, Overkoepelend.reDrawScreen reDrawScreen, Overkoepelend.updateForm updateForm, Overkoepelend.SelectedCollection selectedCollection = Overkoepelend.SelectedCollection.Active) {
                 InitializeComponent();
                 this.labelSerieTitel.Text = serie.Titel;
                 this.labelSeasonNr.Text = serie.Season.ToString();
@@ -51,7 +51,7 @@ namespace Serie_Counter.Presentatie {
                     this.buttonArchOrAct.Text = "Activate";
                     this.buttonArchOrAct.Click += new EventHandler(this.buttonActivate_Click);
                 }
-                reDrawFormScreen = rDC;
+                reDrawFormScreen = reDrawScreen;
                 this.manager = manager;
                 this.selectedCollection = selectedCollection;
                 setCover();
