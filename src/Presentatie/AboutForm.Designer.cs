@@ -28,15 +28,15 @@ namespace Serie_Counter.Presentatie {
                 this.labelVersion.TabIndex = 0;
                 this.labelVersion.Text = "*******************************************";
                 this.labelVersion.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-                base.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-                base.AutoScaleMode = AutoScaleMode.Font;
+                this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+                this.AutoScaleMode = AutoScaleMode.Font;
                 this.ClientSize = new System.Drawing.Size(263, 88);
                 this.Controls.Add(this.labelVersion);
                 this.MaximizeBox = false;
                 this.MinimizeBox = false;
                 this.Name = "AboutForm";
-                base.ShowIcon = false;
-                base.ShowInTaskbar = false;
+                this.ShowIcon = false;
+                this.ShowInTaskbar = false;
                 this.Text = "About";
                 this.ResumeLayout(false);
             }
