@@ -50,8 +50,8 @@ namespace Serie_Counter.Presentatie {
                 this.buttonCancel.TabIndex = 2;
                 this.buttonCancel.Text = "Cancel";
                 this.buttonCancel.UseVisualStyleBackColor = true;
-                base.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-                base.AutoScaleMode = AutoScaleMode.Font;
+                this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+                this.AutoScaleMode = AutoScaleMode.Font;
                 this.AcceptButton = this.buttonOk;
                 this.CancelButton = this.buttonCancel;
                 this.ClientSize = new System.Drawing.Size(246, 212);
@@ -62,7 +62,7 @@ namespace Serie_Counter.Presentatie {
                 this.MaximizeBox = false;
                 this.MinimizeBox = false;
                 this.Name = "CalenderForm";
-                base.ShowInTaskbar = false;
+                this.ShowInTaskbar = false;
                 this.StartPosition = FormStartPosition.CenterParent;
                 this.Text = "Next air date";
                 this.ResumeLayout(false);
